@@ -6,15 +6,9 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Ramco;
-using Ramco.Services;
-using Ramco.UI;
-using Ramco.UI.Data;
-using Ramco.UI.UIXML;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.Utility.Logging;
-using Ramco.VW.RT.VWExceptionLogger;
 using Plf.Ramco.WebCallout.Interface;
 
 //Custom Namespace Start
