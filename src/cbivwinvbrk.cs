@@ -730,11 +730,7 @@ namespace cbiaddinv_
             try
             {
 
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -749,11 +745,7 @@ namespace cbiaddinv_
             try
             {
 
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -767,11 +759,7 @@ namespace cbiaddinv_
              
             try
             {
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -785,11 +773,7 @@ namespace cbiaddinv_
              
             try
             {
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -803,11 +787,7 @@ namespace cbiaddinv_
              
             try
             {
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -821,11 +801,7 @@ namespace cbiaddinv_
              
             try
             {
-                string strReturnValue = "";
-
-                 
-
-                return strReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
