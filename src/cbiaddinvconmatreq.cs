@@ -1983,11 +1983,11 @@ namespace cbiaddinv_
                 // The session manager is read from the ASP.NET session under the key
                 // "SessionManager". The cast throws if that entry holds some other type, and the
                 // empty catch below absorbs that too.
-                Ramco.VW.RT.Web.Core.ISessionManager abc = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage IMsg = abc.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 // The error number becomes the message id and the method text becomes its source.
-                // The last argument is passed as the string form of 5, exactly as written.
-                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, Convert.ToString(5));
+                // The last argument is the fixed "5".
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
