@@ -3284,7 +3284,7 @@ namespace cbiaddinv_
                 // same code and label differ only in their text.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
         }
-        catch (Exception ex)
+        catch (Exception)
         {
 
         }
